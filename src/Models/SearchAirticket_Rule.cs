@@ -2,7 +2,6 @@ using DtaAccess.Domain.Enums;
 using DtaAccess.Domain.Models;
 using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
-using DtaAccess.Domain.TypeConvert;
 
 namespace Qunar.Airtickets.Supplier.Concat.Dtos.Models
 {
